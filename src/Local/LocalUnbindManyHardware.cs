@@ -1,0 +1,11 @@
+namespace WeldaLio.Bo.Core.Local
+{
+    public class LocalUnbindManyHardware
+    {
+        public LocalUnbindManyHardware()
+        {
+        }
+
+        public LocalUnbindHardwareResult[] UnbindResults { get; set; }
+    }
+}

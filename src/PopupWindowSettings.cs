@@ -1,0 +1,14 @@
+using System;
+
+namespace WeldaLio.Bo.Core
+{
+    [Serializable]
+    public class PopupWindowSettings
+    {
+        public PopupWindowSettings()
+        {
+        }
+        
+        public WindowSize ClientSize { get; set; }
+    }
+}

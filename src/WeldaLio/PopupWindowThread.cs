@@ -1,0 +1,57 @@
+using System;
+using System.Threading;
+using WeldaLio.Bo;
+using WeldaLio.Constants;
+using WeldaLio.Gui;
+using WeldaLio.Ko;
+
+namespace WeldaLio
+{
+	internal sealed class PopupWindowThread : bs
+	{
+		private readonly PopupType popupType;
+		private readonly Guid key;
+		private readonly h plugin;
+		private readonly PlatformType platform;
+
+		/// <summary>
+		/// 依外掛設定檔資訊，啟動互動視窗執行緒。
+		/// </summary>
+		/// <param name="platform">目前瀏覽器的單位種類。</param>
+		/// <param name="popuptype">彈出來的種類。</param>
+		/// <param name="key">此視窗的識別碼。</param>
+		/// <param name="plugin">外掛設定檔資訊。</param>
+		public PopupWindowThread(PlatformType platform, PopupType popuptype, Guid key, h plugin)
+		{
+			this.popupType = popuptype;
+			this.platform = platform;
+			this.key = key;
+			this.plugin = plugin;
+			this.wh(ApartmentState.STA);
+		}
+
+		/// <summary>
+		/// 顯示互動視窗的迴圈。
+		/// </summary>
+		protected override void __n7ddf97def823ca618f18795e()
+		{
+			using (ak checker = new ak(this.platform, this.key, this.plugin.gm()))
+			{
+				if (!checker.qc())
+				{
+					if (this.plugin.gm().HowToClose == WeldaLio.Bo.PluginsXml.PopupCloseBehavior.CloseSoftware)
+					{
+						Environment.Exit(0);
+					}
+					return;
+				}
+				using (ea dialog = new ea(this.plugin, checker, this.popupType))
+				{
+					dialog.ShowDialog();
+					return;
+				}
+			}
+		}
+
+	}
+}
