@@ -1,4 +1,5 @@
 using System;
+using WeldaLio.Bo.PluginsXml;
 
 namespace WeldaLio.Bo.Core
 {
@@ -10,5 +11,7 @@ namespace WeldaLio.Bo.Core
         }
         
         public WindowSize ClientSize { get; set; }
+        public PopupCloseBehavior HowToClose { get; set; }
+        public int Period { get; set; }
     }
 }

@@ -70,7 +70,7 @@ namespace WeldaLio
 			string value;
 			if (!RegistryHelper.ju(Registry.CurrentUser, "Software\\PriraDex\\PopupWindow", GetValueName(key), out value))
 			{
-				return true;
+				return false;
 			}
 			try
 			{

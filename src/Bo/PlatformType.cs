@@ -1,0 +1,9 @@
+namespace WeldaLio.Bo
+{
+    public enum PlatformType
+    {
+        Windows,
+        Linux,
+        MacOs
+    }
+}

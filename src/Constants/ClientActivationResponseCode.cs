@@ -1,0 +1,8 @@
+namespace WeldaLio.Constants
+{
+    public enum ClientActivationResponseCode
+    {
+        Ok,
+        Error
+    }
+}

@@ -1,0 +1,9 @@
+namespace WeldaLio.Constants
+{
+    public enum ProxyType
+    {
+        NoProxy,
+        IeProxy,
+        Custom
+    }
+}

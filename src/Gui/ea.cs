@@ -1,0 +1,34 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using WeldaLio.Bo.Core;
+using WeldaLio.Bo.PluginsXml;
+using WeldaLio.Constants;
+using WeldaLio.Ko;
+
+namespace WeldaLio.Gui
+{
+	internal class ea : Form
+	{
+		private readonly PopupWindowSettings settings;
+
+		public ea(h plugin, ak checker, PopupType popupType)
+		{
+			this.settings = plugin.gm();
+			this.Text = popupType.ToString();
+			if (this.settings.ClientSize != null)
+			{
+				this.ClientSize = new Size(this.settings.ClientSize.Width, this.settings.ClientSize.Height);
+			}
+		}
+
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			base.OnFormClosed(e);
+			if (this.settings.HowToClose == PopupCloseBehavior.CloseSoftware)
+			{
+				Environment.Exit(0);
+			}
+		}
+	}
+}

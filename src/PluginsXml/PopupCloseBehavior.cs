@@ -1,0 +1,8 @@
+namespace WeldaLio.Bo.PluginsXml
+{
+    public enum PopupCloseBehavior
+    {
+        CloseWindow,
+        CloseSoftware
+    }
+}
