@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace WeldaLio.Bo.Core
 {
@@ -38,7 +39,7 @@ namespace WeldaLio.Bo.Core
 
         public override int GetHashCode()
         {
-            return (int)PlatformType*397 ^ (BindingCodes != null ? BindingCodes.GetHashCode() : 0);
+            return (int)PlatformType*397 ^ (BindingCodes != null ? BindingCodes.Aggregate(0, (hash, code) => hash + (code != null ? code.GetHashCode() : 0)) : 0);
         }
 
         public static bool operator == (PlatformBindings left, PlatformBindings right)

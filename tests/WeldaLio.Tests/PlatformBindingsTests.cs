@@ -18,6 +18,7 @@ namespace WeldaLio.Tests
         public void SameCodesInAnyOrderAreEqual()
         {
             Assert.True(Make(PlatformType.Windows, "a", "b", "c") == Make(PlatformType.Windows, "c", "a", "b"));
+            Assert.Equal(Make(PlatformType.Windows, "a", "b").GetHashCode(), Make(PlatformType.Windows, "b", "a").GetHashCode());
         }
 
         [Fact]
