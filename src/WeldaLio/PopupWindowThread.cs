@@ -7,7 +7,7 @@ using WeldaLio.Ko;
 
 namespace WeldaLio
 {
-	internal sealed class PopupWindowThread : bs
+	internal sealed class PopupWindowThread : WorkerThread
 	{
 		private readonly PopupType popupType;
 		private readonly Guid key;
@@ -27,13 +27,13 @@ namespace WeldaLio
 			this.platform = platform;
 			this.key = key;
 			this.plugin = plugin;
-			this.wh(ApartmentState.STA);
+			this.SetApartmentState(ApartmentState.STA);
 		}
 
 		/// <summary>
 		/// 顯示互動視窗的迴圈。
 		/// </summary>
-		protected override void __n7ddf97def823ca618f18795e()
+		protected override void Run()
 		{
 			using (ak checker = new ak(this.platform, this.key, this.plugin.gm()))
 			{
