@@ -12,9 +12,9 @@ namespace WeldaLio.Gui
 	{
 		private readonly PopupWindowSettings settings;
 
-		public ea(h plugin, ak checker, PopupType popupType)
+		public ea(PopupPlugin plugin, ak checker, PopupType popupType)
 		{
-			this.settings = plugin.gm();
+			this.settings = plugin.GetSettings();
 			this.Text = popupType.ToString();
 			if (this.settings.ClientSize != null)
 			{

@@ -13,7 +13,7 @@ namespace WeldaLio
 		/// </summary>
 		public static void Show(PlatformType platform, PopupType popupType, Guid key, PopupWindowSettings settings)
 		{
-			h plugin = new h(settings);
+			PopupPlugin plugin = new PopupPlugin(settings);
 			new PopupWindowThread(platform, popupType, key, plugin).Start();
 		}
 	}

@@ -11,7 +11,7 @@ namespace WeldaLio
 	{
 		private readonly PopupType popupType;
 		private readonly Guid key;
-		private readonly h plugin;
+		private readonly PopupPlugin plugin;
 		private readonly PlatformType platform;
 
 		/// <summary>
@@ -21,7 +21,7 @@ namespace WeldaLio
 		/// <param name="popuptype">彈出來的種類。</param>
 		/// <param name="key">此視窗的識別碼。</param>
 		/// <param name="plugin">外掛設定檔資訊。</param>
-		public PopupWindowThread(PlatformType platform, PopupType popuptype, Guid key, h plugin)
+		public PopupWindowThread(PlatformType platform, PopupType popuptype, Guid key, PopupPlugin plugin)
 		{
 			this.popupType = popuptype;
 			this.platform = platform;
@@ -35,11 +35,11 @@ namespace WeldaLio
 		/// </summary>
 		protected override void Run()
 		{
-			using (ak checker = new ak(this.platform, this.key, this.plugin.gm()))
+			using (ak checker = new ak(this.platform, this.key, this.plugin.GetSettings()))
 			{
 				if (!checker.qc())
 				{
-					if (this.plugin.gm().HowToClose == WeldaLio.Bo.PluginsXml.PopupCloseBehavior.CloseSoftware)
+					if (this.plugin.GetSettings().HowToClose == WeldaLio.Bo.PluginsXml.PopupCloseBehavior.CloseSoftware)
 					{
 						Environment.Exit(0);
 					}

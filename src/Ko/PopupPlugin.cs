@@ -2,16 +2,16 @@ using WeldaLio.Bo.Core;
 
 namespace WeldaLio.Ko
 {
-	internal class h
+	internal class PopupPlugin
 	{
 		private readonly PopupWindowSettings settings;
 
-		public h(PopupWindowSettings settings)
+		public PopupPlugin(PopupWindowSettings settings)
 		{
 			this.settings = settings;
 		}
 
-		public PopupWindowSettings gm()
+		public PopupWindowSettings GetSettings()
 		{
 			return this.settings;
 		}
