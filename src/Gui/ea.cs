@@ -12,7 +12,7 @@ namespace WeldaLio.Gui
 	{
 		private readonly PopupWindowSettings settings;
 
-		public ea(PopupPlugin plugin, ak checker, PopupType popupType)
+		public ea(PopupPlugin plugin, PopupChecker checker, PopupType popupType)
 		{
 			this.settings = plugin.GetSettings();
 			this.Text = popupType.ToString();

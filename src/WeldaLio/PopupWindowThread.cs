@@ -35,9 +35,9 @@ namespace WeldaLio
 		/// </summary>
 		protected override void Run()
 		{
-			using (ak checker = new ak(this.platform, this.key, this.plugin.GetSettings()))
+			using (PopupChecker checker = new PopupChecker(this.platform, this.key, this.plugin.GetSettings()))
 			{
-				if (!checker.qc())
+				if (!checker.EvaluateRun())
 				{
 					if (this.plugin.GetSettings().HowToClose == WeldaLio.Bo.PluginsXml.PopupCloseBehavior.CloseSoftware)
 					{

@@ -4,12 +4,12 @@ using WeldaLio.Bo.Core;
 
 namespace WeldaLio.Ko
 {
-	internal class ak : IDisposable
+	internal class PopupChecker : IDisposable
 	{
 		private readonly Guid key;
 		private readonly PopupWindowSettings settings;
 
-		public ak(PlatformType platform, Guid key, PopupWindowSettings settings)
+		public PopupChecker(PlatformType platform, Guid key, PopupWindowSettings settings)
 		{
 			this.key = key;
 			this.settings = settings;
@@ -18,7 +18,7 @@ namespace WeldaLio.Ko
 		/// <summary>
 		/// 記錄這次執行，並說明此時是否要出現視窗。
 		/// </summary>
-		public bool qc()
+		public bool EvaluateRun()
 		{
 			bool show = PopupCounter.ShouldShowWindow(this.key, this.settings.Period);
 			PopupCounter.IncreaseKeyDownCount(this.key);
