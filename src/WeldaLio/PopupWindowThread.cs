@@ -45,7 +45,7 @@ namespace WeldaLio
 					}
 					return;
 				}
-				using (ea dialog = new ea(this.plugin, checker, this.popupType))
+				using (PopupDialog dialog = new PopupDialog(this.plugin, checker, this.popupType))
 				{
 					dialog.ShowDialog();
 					return;

@@ -8,11 +8,11 @@ using WeldaLio.Ko;
 
 namespace WeldaLio.Gui
 {
-	internal class ea : Form
+	internal class PopupDialog : Form
 	{
 		private readonly PopupWindowSettings settings;
 
-		public ea(PopupPlugin plugin, PopupChecker checker, PopupType popupType)
+		public PopupDialog(PopupPlugin plugin, PopupChecker checker, PopupType popupType)
 		{
 			this.settings = plugin.GetSettings();
 			this.Text = popupType.ToString();
