@@ -5,7 +5,7 @@ namespace WeldaLio.Ko
 {
 	internal static class RegistryHelper
 	{
-		public static bool jt(RegistryKey root, string subKey, string name, string value)
+		public static bool SetValue(RegistryKey root, string subKey, string name, string value)
 		{
 			try
 			{
@@ -21,7 +21,7 @@ namespace WeldaLio.Ko
 			}
 		}
 
-		public static bool ju(RegistryKey root, string subKey, string name, out string value)
+		public static bool TryGetValue(RegistryKey root, string subKey, string name, out string value)
 		{
 			value = null;
 			try

@@ -35,7 +35,7 @@ namespace WeldaLio
 			{
 				times++;
 			}
-			return RegistryHelper.jt(Registry.CurrentUser, "Software\\PriraDex\\PopupWindow", GetValueName(key), EncodeTimes(times));
+			return RegistryHelper.SetValue(Registry.CurrentUser, "Software\\PriraDex\\PopupWindow", GetValueName(key), EncodeTimes(times));
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace WeldaLio
 		{
 			keyDownCount = 1;
 			string value;
-			if (!RegistryHelper.ju(Registry.CurrentUser, "Software\\PriraDex\\PopupWindow", GetValueName(key), out value))
+			if (!RegistryHelper.TryGetValue(Registry.CurrentUser, "Software\\PriraDex\\PopupWindow", GetValueName(key), out value))
 			{
 				return false;
 			}
